@@ -1,0 +1,20 @@
+namespace RalbeRa.Standard.LanDocsConnector.Services.BMService31 {
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetAttachmentResponse", WrapperNamespace="http://schemas.landocs.ru/ContentServer/BMService/201304", IsWrapped=true)]
+    public class GetAttachmentResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.landocs.ru/ContentServer/BMService/201304", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] GetAttachmentResult;
+        
+        public GetAttachmentResponse() {
+        }
+        
+        public GetAttachmentResponse(byte[] GetAttachmentResult) {
+            this.GetAttachmentResult = GetAttachmentResult;
+        }
+    }
+}

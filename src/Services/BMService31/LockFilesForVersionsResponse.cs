@@ -1,0 +1,24 @@
+namespace RalbeRa.Standard.LanDocsConnector.Services.BMService31 {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="LockFilesForVersionsResponse", WrapperNamespace="http://schemas.landocs.ru/ContentServer/BMService/201304", IsWrapped=true)]
+    public class LockFilesForVersionsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.landocs.ru/ContentServer/BMService/201304", Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("int", IsNullable=false)]
+        public long[] LockFilesForVersionsResult;
+        
+        public LockFilesForVersionsResponse() {
+        }
+        
+        public LockFilesForVersionsResponse(long[] LockFilesForVersionsResult) {
+            this.LockFilesForVersionsResult = LockFilesForVersionsResult;
+        }
+    }
+}
