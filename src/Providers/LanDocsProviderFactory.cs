@@ -1,5 +1,4 @@
 using System;
-using RalbeRa.Standard.LanDocsConnector.Exceptions;
 using RalbeRa.Standard.LanDocsConnector.Options;
 using RalbeRa.Standard.LanDocsConnector.Options.Enums;
 using RalbeRa.Standard.LanDocsConnector.Providers.Soap;

@@ -35,6 +35,14 @@ namespace RalbeRa.Standard.LanDocsConnector.Options.Enums
         /// <summary>
         /// Аутентификация при помощи сертификата
         /// </summary>
-        Certificate
+        Certificate,
+        /// <summary>
+        /// Аутентификация Kerberos учетной записью Windows
+        /// </summary>
+        KerberosWindows,
+        /// <summary>
+        /// Аутентификация Kerberos через EIP
+        /// </summary>
+        KerberosEip
     }
 }

@@ -808,7 +808,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.Soap
                             break;
 
                         case BasicHttpsBinding bb:
-                            bb.Security.Mode = BasicHttpsSecurityMode.None;
+                            bb.Security.Mode = BasicHttpsSecurityMode.Transport;
                             bb.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
                             break;
 
@@ -835,7 +835,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.Soap
                             break;
 
                         case BasicHttpsBinding bb:
-                            bb.Security.Mode = BasicHttpsSecurityMode.None;
+                            bb.Security.Mode = BasicHttpsSecurityMode.Transport;
                             bb.Security.Transport.ClientCredentialType = HttpClientCredentialType.Basic;
                             break;
 
@@ -880,7 +880,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.Soap
                             break;
 
                         case BasicHttpsBinding bb:
-                            bb.Security.Mode = BasicHttpsSecurityMode.None;
+                            bb.Security.Mode = BasicHttpsSecurityMode.Transport;
 
                             if (this._options.HttpAuthentication.AuthenticationType == HttpAuthenticationType.NTLM)
                                 bb.Security.Transport.ClientCredentialType = HttpClientCredentialType.Ntlm;

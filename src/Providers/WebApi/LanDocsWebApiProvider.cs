@@ -1,5 +1,6 @@
 using System.Data;
 using System.Net;
+using System.Net.Http.Json;
 using RalbeRa.Standard.LanDocsConnector.CoreTypes.WebApi;
 using Newtonsoft.Json;
 using System.Text;

@@ -99,4 +99,11 @@ namespace RalbeRa.Standard.LanDocsConnector.Services.BMService31 {
         
         None,
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.landocs.ru/ContentServer/BMService/201304")]
+    public enum JournalType {
+        
+        Document,
+    }
 }

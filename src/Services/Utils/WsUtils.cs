@@ -310,4 +310,115 @@ namespace RalbeRa.Standard.LanDocsConnector.Services.Utils {
             this.hash = hash;
         }
     }
+
+    /// <summary>
+    ///  Тело запроса метода StartUpload.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.landocs.ru/ContentServer/Utils/ws/201101")]
+    public partial class StartUploadRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] firstChunk;
+        
+        public StartUploadRequestBody() {
+        }
+        
+        public StartUploadRequestBody(byte[] firstChunk) {
+            this.firstChunk = firstChunk;
+        }
+    }
+
+    /// <summary>
+    ///  Тело ответа метода StartUpload.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.landocs.ru/ContentServer/Utils/ws/201101")]
+    public partial class StartUploadResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string uploadID;
+        
+        public StartUploadResponseBody() {
+        }
+        
+        public StartUploadResponseBody(string uploadID) {
+            this.uploadID = uploadID;
+        }
+    }
+
+    /// <summary>
+    ///  Тело ответа метода CompleteNewVersion.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.landocs.ru/ContentServer/Utils/ws/201101")]
+    public partial class CompleteNewVersionResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public long versionID;
+        
+        public CompleteNewVersionResponseBody() {
+        }
+        
+        public CompleteNewVersionResponseBody(long versionID) {
+            this.versionID = versionID;
+        }
+    }
+
+    /// <summary>
+    ///  Тело ответа метода CompleteNewFile.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.landocs.ru/ContentServer/Utils/ws/201101")]
+    public partial class CompleteNewFileResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public long fileID;
+        
+        public CompleteNewFileResponseBody() {
+        }
+        
+        public CompleteNewFileResponseBody(long fileID) {
+            this.fileID = fileID;
+        }
+    }
+
+    /// <summary>
+    ///  Тело ответа метода CompleteNewAttachment.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.landocs.ru/ContentServer/Utils/ws/201101")]
+    public partial class CompleteNewAttachmentResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public long CompleteNewAttachmentResult;
+        
+        public CompleteNewAttachmentResponseBody() {
+        }
+        
+        public CompleteNewAttachmentResponseBody(long CompleteNewAttachmentResult) {
+            this.CompleteNewAttachmentResult = CompleteNewAttachmentResult;
+        }
+    }
+
+    /// <summary>
+    ///  Алгоритм хеширования файла.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="HashAlgorithm", Namespace="http://schemas.landocs.ru/ContentServer/Utils/ws/201101")]
+    public enum HashAlgorithm {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 0,
+    }
 }

@@ -1,0 +1,19 @@
+namespace RalbeRa.Standard.LanDocsConnector.Services.BMService31 {
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetFile", WrapperNamespace="http://schemas.landocs.ru/ContentServer/BMService/201304", IsWrapped=true)]
+    public class GetFileRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.landocs.ru/ContentServer/BMService/201304", Order=0)]
+        public long fileID;
+        
+        public GetFileRequest() {
+        }
+        
+        public GetFileRequest(long fileID) {
+            this.fileID = fileID;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace RalbeRa.Standard.LanDocsConnector.Services.Utils {
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CompleteNewAttachmentRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CompleteNewAttachment", Namespace="http://schemas.landocs.ru/ContentServer/Utils/ws/201101", Order=0)]
+        public RalbeRa.Standard.LanDocsConnector.Services.Utils.CompleteNewAttachmentRequestBody Body;
+        
+        public CompleteNewAttachmentRequest() {
+        }
+        
+        public CompleteNewAttachmentRequest(RalbeRa.Standard.LanDocsConnector.Services.Utils.CompleteNewAttachmentRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+}

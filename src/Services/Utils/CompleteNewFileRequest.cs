@@ -1,0 +1,19 @@
+namespace RalbeRa.Standard.LanDocsConnector.Services.Utils {
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CompleteNewFileRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CompleteNewFile", Namespace="http://schemas.landocs.ru/ContentServer/Utils/ws/201101", Order=0)]
+        public RalbeRa.Standard.LanDocsConnector.Services.Utils.CompleteNewFileRequestBody Body;
+        
+        public CompleteNewFileRequest() {
+        }
+        
+        public CompleteNewFileRequest(RalbeRa.Standard.LanDocsConnector.Services.Utils.CompleteNewFileRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+}
