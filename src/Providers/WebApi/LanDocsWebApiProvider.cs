@@ -837,8 +837,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                         Value = memberValues[i].ToString()
                     };
 
-                    if (memberTypes == null)
-                        callRequest.Parameters[i].Type = GetLanDocsTypeByObject(memberValues[i]);
+                    callRequest.Parameters[i].Type = memberTypes?[i] ?? GetLanDocsTypeByObject(memberValues[i]);
                 }
             }
             else
@@ -1419,6 +1418,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
             {
                 _logger?.LogError("Не удалось открыть сессию LanDocs: " + await response.Content.ReadAsStringAsync());
                 _apiVersion = null;
+                await GetStringResponseContentWithCheckErrorAsync(response);
             }
             
             return response.IsSuccessStatusCode;
