@@ -24,6 +24,7 @@ public static class DocumentServerApp
             }
         });
         WebApiRoutes.Map(app, store);
+        SoapRoutes.Map(app, store);
         return app;
     }
 
