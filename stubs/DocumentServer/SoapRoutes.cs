@@ -75,7 +75,7 @@ public static class SoapRoutes
         {
             case "CloseSession": return Result(store.SignOut(context.Request.Cookies[WebApiRoutes.SessionCookie]));
             case "Ping": return Result(true);
-            case "SetVersion": session.ClientVersion = Text("version"); return new("r");
+            case "SetVersion": return new("r");
             case "GetServiceVersion": return Result(store.Settings.Version);
             case "SwitchUserDomain": session.DomainId = Long("domainId"); return new("r");
             case "ResetUserDomain": session.DomainId = null; return new("r");

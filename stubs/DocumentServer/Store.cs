@@ -26,7 +26,6 @@ public sealed class Session
 {
     public required UserSetting User { get; init; }
     public long? DomainId { get; set; }
-    public string? ClientVersion { get; set; }
 }
 
 public sealed class StoredObject
