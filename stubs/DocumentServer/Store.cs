@@ -2,7 +2,6 @@
 // WebAPI side. Every answer is computed from what callers stored or from the settings file.
 using System.Data;
 using System.Globalization;
-using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -113,10 +112,10 @@ public sealed class Store
     public string? SignInSso(IEnumerable<string> cookieValues)
     {
         var key = Settings.SsoKey.Split('-').Select(x => Convert.ToByte(x, 16)).ToArray();
-        foreach (var value in cookieValues.Select(WebUtility.UrlDecode))
+        foreach (var value in cookieValues)
         {
-            var at = value?.LastIndexOf('#') ?? -1;
-            if (at < 0 || value!.Split('#').Length != 4)
+            var at = value.LastIndexOf('#');
+            if (at < 0 || value.Split('#').Length != 4)
                 continue;
             var hash = HMACSHA1.HashData(key, Encoding.UTF8.GetBytes(value[..at]));
             if (Convert.ToBase64String(hash[^12..]) == value[(at + 1)..])
