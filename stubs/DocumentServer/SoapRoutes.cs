@@ -115,7 +115,7 @@ public static class SoapRoutes
             case "DeleteVersion": return Result(store.DeleteVersion(Long("versionID"), Long("documentID")));
             case "GetAttachment": return Result(store.GetAttachment(Long("attachmentID")));
             case "AddAttachment": return Result(store.AddAttachment(Long("objectID"), Text("name")!, Bytes("content"), Bool("readOnly")));
-            case "AddAttachmentVersion": return Result(store.AddAttachmentVersion(Long("attachmentId"), Text("fileName"), Bytes("content")));
+            case "AddAttachmentVersion": return Result(store.AddAttachmentVersion(Long("attachmentId"), Bytes("content")));
 
             // Utils: the chunked upload.
             case "StartUpload": return Body("uploadID", store.StartUpload(Bytes("firstChunk")));
@@ -126,7 +126,7 @@ public static class SoapRoutes
             case "CompleteNewAttachment":
                 return Body("CompleteNewAttachmentResult", store.AddAttachment(Long("objectID"), Text("name")!, store.CompleteUpload(Text("uploadID")!, Long("length")), Bool("readOnly")));
             case "CompleteAttachmentVersion":
-                return Body("CompleteAttachmentVersionResult", store.AddAttachmentVersion(Long("attachmentID"), null, store.CompleteUpload(Text("uploadID")!, Long("length"))));
+                return Body("CompleteAttachmentVersionResult", store.AddAttachmentVersion(Long("attachmentID"), store.CompleteUpload(Text("uploadID")!, Long("length"))));
             default:
                 throw new InvalidOperationException($"Operation {operation} is not served by the stand-in");
         }

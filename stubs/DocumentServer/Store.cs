@@ -54,7 +54,6 @@ public sealed class StoredAttachment
 {
     public long Id { get; init; }
     public long ObjectId { get; init; }
-    public string Name { get; set; } = "";
     public bool ReadOnly { get; init; }
     public List<FileVersion> Versions { get; } = new();
 }
@@ -359,14 +358,14 @@ public sealed class Store
         {
             if (!_objects.ContainsKey(objectId))
                 throw new InvalidOperationException($"Object {objectId} not found");
-            var attachment = new StoredAttachment { Id = NextId(), ObjectId = objectId, Name = name, ReadOnly = readOnly };
+            var attachment = new StoredAttachment { Id = NextId(), ObjectId = objectId, ReadOnly = readOnly };
             attachment.Versions.Add(new FileVersion(NextId(), content));
             _attachments[attachment.Id] = attachment;
             return attachment.Id;
         }
     }
 
-    public long AddAttachmentVersion(long attachmentId, string? name, byte[] content)
+    public long AddAttachmentVersion(long attachmentId, byte[] content)
     {
         lock (_gate)
         {
@@ -375,7 +374,6 @@ public sealed class Store
                 throw new InvalidOperationException($"Attachment {attachmentId} is read-only");
             var version = new FileVersion(NextId(), content);
             attachment.Versions.Add(version);
-            attachment.Name = name ?? attachment.Name;
             return version.Id;
         }
     }

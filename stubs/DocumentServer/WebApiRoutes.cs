@@ -14,7 +14,7 @@ public static class WebApiRoutes
     private sealed record JournalDocumentBody(int? TypeId, string[]? Names, string[]? Values);
     private sealed record FileBody(int? TypeId, string Name, byte[] Content);
     private sealed record AttachmentBody(long ObjectId, string Name, byte[] Content, bool ReadOnly);
-    private sealed record AttachmentVersionBody(byte[] Content, string? FileName);
+    private sealed record AttachmentVersionBody(byte[] Content);
     private sealed record ObjectBody(string ObjectType, string? ParentId, string[]? Names, JsonElement[]? Values);
     private sealed record UpdateObjectBody(string[]? MemberNames, string[]? MemberValues);
     private sealed record UpdateWithTypeBody(string ObjectType, Dictionary<string, JsonElement>? Members, Dictionary<string, JsonElement>? SystemMembers);
@@ -118,7 +118,7 @@ public static class WebApiRoutes
         api.MapPost("proxy/attachments", (AttachmentBody body) =>
             Results.Text(store.AddAttachment(body.ObjectId, body.Name, body.Content, body.ReadOnly).ToString()));
         api.MapPost("proxy/attachments/{id:long}/versions", (long id, AttachmentVersionBody body) =>
-            Results.Text(store.AddAttachmentVersion(id, body.FileName, body.Content).ToString()));
+            Results.Text(store.AddAttachmentVersion(id, body.Content).ToString()));
 
         api.MapGet("proxy/objects", (HttpContext c, string type, string[]? members, string? constraint, int position, int count) =>
             DataSetJson(store.List(S(c), type, position, count, members, constraint)));
