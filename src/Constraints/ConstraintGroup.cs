@@ -28,9 +28,9 @@ namespace RalbeRa.Standard.LanDocsConnector.Constraints
 
         public override string ToString()
         {
-            // A group with no children renders as empty, so a parent group or the result wrapper
-            // skips it.
-            if (_innerConstraints == null || _innerConstraints.Count == 0) 
+            // A group with no children, or only children that render as empty, renders as empty,
+            // so a parent group or the result wrapper skips it.
+            if (_innerConstraints == null || _innerConstraints.All(x => string.IsNullOrWhiteSpace(x.ToString()))) 
                 return "";
 
             return string.Join("\n", new string[] {

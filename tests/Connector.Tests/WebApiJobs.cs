@@ -64,6 +64,17 @@ public sealed class WebApiJobs : ProviderJobs
 
         Assert.Equal(id, typed.OutputParameters[0].Value.Item);
         Assert.Equal(id.ToString(), untyped.OutputParameters[0].Value.Item);
+
+        var uid = Guid.NewGuid();
+        var data = new byte[] { 0, 1, 254, 255 };
+        provider.CreateObject(0, "CITY", null, new[] { "NAME", "UID", "DATA" }, new[] { "Vaasa", uid.ToString(), Convert.ToBase64String(data) });
+        var byData = provider.CallMethod("CITY", "FIND", new[] { "DATA", "UID" }, new object?[] { data, null }, new[] { "Binary", "GlobalUID" });
+        var byName = provider.CallMethod("CITY", "FIND", new[] { "NAME", "DATA" }, new object?[] { "Vaasa", null }, new[] { "String", "Binary" });
+        var none = provider.CallMethod("CITY", "FIND", new[] { "NAME", "UID" }, new object?[] { "Nowhere", null }, new[] { "String", "GlobalUID" });
+
+        Assert.Equal(uid, byData.OutputParameters[0].Value.Item);
+        Assert.Equal(data, byName.OutputParameters[0].Value.Item);
+        Assert.Null(none.OutputParameters[0].Value.Item);
     }
 
     [Fact]

@@ -68,7 +68,9 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.Soap
             {
                 this._logger?.LogCritical(message: "Ошибка создания подключения к веб-сервису BMService31.asmx: " + e.Message);
 
+                this._ldUtils?.Abort();
                 this._ldUtils = null;
+                this._bmService?.Abort();
                 this._bmService = null;
 
                 if (throwConnectionError)
@@ -601,7 +603,9 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.Soap
             {
                 this._logger?.LogWarning("Существующее подключение к веб-сервису BMService31.asmx недоступно: " + e.Message);
 
+                this._ldUtils?.Abort();
                 this._ldUtils = null;
+                this._bmService?.Abort();
                 this._bmService = null;
             }
 
@@ -778,6 +782,16 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.Soap
             catch
             {
                 this._logger?.LogWarning("Ошибка закрытия сессии LanDocs через веб-сервис BMService31.asmx");
+
+                if (closeConnection)
+                {
+                    this._ldUtils?.Abort();
+                    this._ldUtils = null;
+
+                    this._bmService?.Abort();
+                    this._bmService = null;
+                }
+
                 return false;
             }
         }

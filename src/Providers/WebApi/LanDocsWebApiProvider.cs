@@ -73,6 +73,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
             catch (Exception ex)
             {
                 _logger?.LogCritical("Ошибка создания подключения к WebAPI: " + ex.Message);
+                _httpClient?.Dispose();
                 _httpClient = null;
                 
                 if (throwConnectionError)
@@ -834,7 +835,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                     callRequest.Parameters[i] = new CallMethodParameter
                     {
                         Name = memberNames[i],
-                        Value = memberValues[i].ToString()
+                        Value = memberValues[i] is byte[] bytes ? Convert.ToBase64String(bytes) : memberValues[i]?.ToString()
                     };
 
                     callRequest.Parameters[i].Type = memberTypes?[i] ?? GetLanDocsTypeByObject(memberValues[i]);
@@ -859,7 +860,9 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                         Value = new SimpleValue()
                     };
                     
-                    result.OutputParameters[i].Value.Item = Convert.ChangeType(methodResponse.OutputParameters[i].Value, GetCSharpTypeByLanDocsType(methodResponse.OutputParameters[i].Type));
+                    var outputType = GetCSharpTypeByLanDocsType(methodResponse.OutputParameters[i].Type);
+                    var outputValue = methodResponse.OutputParameters[i].Value;
+                    result.OutputParameters[i].Value.Item = outputValue == null ? null : outputType == typeof(Guid) ? Guid.Parse(outputValue) : outputType == typeof(byte[]) ? Convert.FromBase64String(outputValue) : Convert.ChangeType(outputValue, outputType);
                 }
 
                 result.Item = result.OutputParameters[0].Value;
@@ -1285,6 +1288,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
             } catch (Exception e)
             {
                 _logger?.LogWarning("Существующее подключение к WebAPI недоступно: " + e.Message);
+                _httpClient?.Dispose();
                 _httpClient = null;
             }
         
