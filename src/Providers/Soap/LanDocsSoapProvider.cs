@@ -935,15 +935,13 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.Soap
             {
                 this._logger?.LogDebug("Настройка подключения по HTTPS со стандартной привязкой");
 
-                var endpoint = service.Endpoint;
-                var httpsBinding = new BasicHttpsBinding()
+                service.Endpoint.Binding = new BasicHttpsBinding()
                 {
                     MaxBufferSize = int.MaxValue,
                     ReaderQuotas = XmlDictionaryReaderQuotas.Max,
-                    MaxReceivedMessageSize = 2147483647,
+                    MaxReceivedMessageSize = int.MaxValue,
                     AllowCookies = true
                 };
-                endpoint.Binding = httpsBinding;
             }
             else
             {
@@ -952,11 +950,10 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.Soap
                 var customBinding = (CustomBinding)service.Endpoint.Binding;
                 customBinding.Elements.Remove<HttpTransportBindingElement>();
 
-                var httpsBindingElements = customBinding.Elements;
-                httpsBindingElements.Add(new HttpsTransportBindingElement
+                customBinding.Elements.Add(new HttpsTransportBindingElement
                 {
                     AllowCookies = true,
-                    MaxReceivedMessageSize = 2147483647,
+                    MaxReceivedMessageSize = int.MaxValue,
                     MaxBufferSize = int.MaxValue
                 });
             }
