@@ -42,7 +42,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Constraints
 
         #endregion
 
-        #region Public Properties
+        #region Public Methods
 
         public void AddInnerConstraint(ConstraintElement innerConstraint)
         {
