@@ -894,22 +894,22 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                 }
                 else
                 {
-                    var dataSetJObject = JsonConvert.DeserializeObject<Table>(methodResponse.Item.ToString());
+                    var table = JsonConvert.DeserializeObject<Table>(methodResponse.Item.ToString());
                     
-                    if (dataSetJObject.Columns != null && dataSetJObject.Records?.Length > 0)
+                    if (table.Columns != null && table.Records?.Length > 0)
                     {
-                        for (var columnIndex = 0; columnIndex < dataSetJObject.Columns.Length; columnIndex++)
+                        for (var columnIndex = 0; columnIndex < table.Columns.Length; columnIndex++)
                         {
-                            if (dataSetJObject.Columns[columnIndex].Type == Services.BMService31.Type.GUID)
+                            if (table.Columns[columnIndex].Type == Services.BMService31.Type.GUID)
                             {
-                                foreach (var record in dataSetJObject.Records)
+                                foreach (var record in table.Records)
                                     if (record.Values[columnIndex].Item is JObject)
                                         record.Values[columnIndex].Item = JsonConvert.DeserializeObject<GlobalUID>(record.Values[columnIndex].Item.ToString());
                             }
                         }
                     }
                     
-                    result.Item = dataSetJObject;
+                    result.Item = table;
                 }
             }
             
@@ -1140,8 +1140,8 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                 DocumentId = documentId
             };
             
-            var createResult = JObject.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + $"fast-report/task/{taskUid}/attach-to-document", addToDocRequest)));
-            return long.Parse(createResult["item1"].ToString());
+            var attachResult = JObject.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + $"fast-report/task/{taskUid}/attach-to-document", addToDocRequest)));
+            return long.Parse(attachResult["item1"].ToString());
         }
         
         /// <summary>
@@ -1211,8 +1211,8 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                 CopyAllVersions = copyAllVersions
             };
             
-            var createResult = JArray.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + $"files/copy", copyRequest)));
-            return createResult.ToObject<long[]>();
+            var copiedFileIds = JArray.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + $"files/copy", copyRequest)));
+            return copiedFileIds.ToObject<long[]>();
         }
         
         public virtual long[]? CopyFiles(long[] fileIds, long docId, bool copyEsigns, bool copyAllVersions)
@@ -1233,8 +1233,8 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
             };
             
             var relativeUrl = _relativeUrl.Replace("api/v1", "api/v2");
-            var createResult = JArray.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(relativeUrl + $"files/copy", copyRequest)));
-            return createResult.ToObject<long[]>();
+            var copiedFileIds = JArray.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(relativeUrl + $"files/copy", copyRequest)));
+            return copiedFileIds.ToObject<long[]>();
         }
         
         public virtual long[]? CopyFilesV2(long[] fileIds, long docId, bool copyAllVersions)
@@ -1247,8 +1247,8 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
             if (_httpClient == null)
                 return null;
             
-            var createResult = JArray.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.GetAsync(_relativeUrl + $"files/{fileId}/stamps")));
-            return createResult.ToObject<IReadOnlyCollection<LanDocsStamp>>()?.ToList();
+            var stamps = JArray.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.GetAsync(_relativeUrl + $"files/{fileId}/stamps")));
+            return stamps.ToObject<IReadOnlyCollection<LanDocsStamp>>()?.ToList();
         }
         
         public virtual List<LanDocsStamp>? GetFileStamps(long fileId)
@@ -1632,11 +1632,11 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
         /// <summary>
         /// Определяет строку с описанием типа LanDocs из типа C#
         /// </summary>
-        /// <param name="csharpType">Объект C#</param>
+        /// <param name="value">Объект C#</param>
         /// <returns>Строка с типом LanDocs</returns>
-        protected static string GetLanDocsTypeByObject(object? csharpType)
+        protected static string GetLanDocsTypeByObject(object? value)
         {
-            return csharpType switch
+            return value switch
             {
                 byte[] or byte => "Binary",
                 int or long => "Long",
