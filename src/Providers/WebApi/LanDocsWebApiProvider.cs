@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using Microsoft.Extensions.Logging;
 using RalbeRa.Standard.LanDocsConnector.Constraints;
 using RalbeRa.Standard.LanDocsConnector.Options;
-using RalbeRa.Standard.LanDocsConnector.Providers.WebApi;
 using RalbeRa.Standard.LanDocsConnector.Options.Enums;
 using RalbeRa.Standard.LanDocsConnector.Providers.Abstract;
 using RalbeRa.Standard.LanDocsConnector.Services.BMService31;
@@ -103,8 +102,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
             
             try
             {
-                var pingResult = bool.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.GetAsync(_relativeUrl + "proxy/ping")));
-                return pingResult;
+                return bool.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.GetAsync(_relativeUrl + "proxy/ping")));
             }
             catch
             {
@@ -396,11 +394,9 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
             if (_httpClient == null)
                 return 0;
 
-            var keyString = "version";
-            var fileNameString = "version.new";
             var multiPartData = new MultipartFormDataContent
             {
-                { new ByteArrayContent(content), keyString, fileNameString }
+                { new ByteArrayContent(content), "version", "version.new" }
             };
             
             var addVersionResult = await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsync(_relativeUrl + $"proxy/files/{fileId}/versions", multiPartData));
@@ -580,7 +576,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
             if (members != null && members.Length > 0)
                 membersString = string.Join("", members.Select(m => "&members=" + m));
 
-            var responseString = await GetStringResponseContentWithCheckErrorAsync(await _httpClient.GetAsync(_relativeUrl + $"proxy/objects" +
+            var responseString = await GetStringResponseContentWithCheckErrorAsync(await _httpClient.GetAsync(_relativeUrl + "proxy/objects" +
                                                                                                                  "?type=" + objectTypeName +
                                                                                                                  "&attributes=" + Enum.GetName(typeof(GroupAttributes), groupAttributes) +
                                                                                                                  membersString +
@@ -639,7 +635,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                 Values = memberValues?.Where(value => value != null).ToArray()
             };
 
-            var createResult = await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + $"proxy/objects", objectRequest));
+            var createResult = await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + "proxy/objects", objectRequest));
             return long.Parse(createResult);
         }
         
@@ -714,7 +710,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                 SystemMembers = memberNames?.Zip(memberValues).ToDictionary(element => element.First, element => (object?)element.Second)
             };
             
-            await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PutAsJsonAsync(_relativeUrl + $"proxy/objects/update", updateRequest));
+            await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PutAsJsonAsync(_relativeUrl + "proxy/objects/update", updateRequest));
         }
 
         /// <summary>
@@ -844,7 +840,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
             else
                 callRequest.Parameters = null;
 
-            var methodResponse = JsonConvert.DeserializeObject<CallMethodResponse>(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + $"proxy/call-method", callRequest)));
+            var methodResponse = JsonConvert.DeserializeObject<CallMethodResponse>(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + "proxy/call-method", callRequest)));
             
             var result = new CallResult();
 
@@ -948,7 +944,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                 Message = messageText
             };
 
-            await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + $"proxy/documents/operations", documentOperationRequest));
+            await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + "proxy/documents/operations", documentOperationRequest));
         }
         
         /// <summary>
@@ -960,7 +956,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
             if (_httpClient == null)
                 return null;
             
-            return JsonConvert.DeserializeObject<DataSet>(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.GetAsync(_relativeUrl + $"proxy/files/types")));
+            return JsonConvert.DeserializeObject<DataSet>(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.GetAsync(_relativeUrl + "proxy/files/types")));
         }
         
         /// <summary>
@@ -993,7 +989,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                 ReferencesToAdd = referencesToAdd
             };
             
-            var createResultString = await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + $"document", createDocumentRequest));
+            var createResultString = await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + "document", createDocumentRequest));
             var createResult = JObject.Parse(createResultString);
             return long.Parse(createResult["id"]?.ToString() ?? "0");
         }
@@ -1082,7 +1078,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                 secondsPassed = DateTime.Now - startDateTime;
             } while (secondsPassed.TotalSeconds < _timeoutSeconds);
             
-            throw new Exception($"Превышено время ожидания ответа от сервера при построении отчета " +
+            throw new Exception("Превышено время ожидания ответа от сервера при построении отчета " +
                                 $"с UID = {reportUid} по задаче с UID = {taskUid}");
         }
         
@@ -1179,7 +1175,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                 DocumentId = attachToDocumentId
             };
             
-            var createResult = JObject.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PutAsJsonAsync(_relativeUrl + $"fast-report/task", createProjectRequest)));
+            var createResult = JObject.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PutAsJsonAsync(_relativeUrl + "fast-report/task", createProjectRequest)));
             return Guid.Parse(createResult.First?.First?.ToString());
         }
         
@@ -1211,7 +1207,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                 CopyAllVersions = copyAllVersions
             };
             
-            var copiedFileIds = JArray.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + $"files/copy", copyRequest)));
+            var copiedFileIds = JArray.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(_relativeUrl + "files/copy", copyRequest)));
             return copiedFileIds.ToObject<long[]>();
         }
         
@@ -1233,7 +1229,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
             };
             
             var relativeUrl = _relativeUrl.Replace("api/v1", "api/v2");
-            var copiedFileIds = JArray.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(relativeUrl + $"files/copy", copyRequest)));
+            var copiedFileIds = JArray.Parse(await GetStringResponseContentWithCheckErrorAsync(await _httpClient.PostAsJsonAsync(relativeUrl + "files/copy", copyRequest)));
             return copiedFileIds.ToObject<long[]>();
         }
         
@@ -1360,7 +1356,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                         _logger?.LogTrace("Используется аутентификация SQL (Basic)");
                         var authParam = Encoding.ASCII.GetBytes(_options.LanDocsAuthentication.Login + ":" + _options.LanDocsAuthentication.Password);
                         _httpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(authParam));
-                        response = await _httpClient.GetAsync(_relativeUrl + $"auth/basic");
+                        response = await _httpClient.GetAsync(_relativeUrl + "auth/basic");
                         break;
             
                     case WebApiAuthenticationType.Windows:
@@ -1375,7 +1371,7 @@ namespace RalbeRa.Standard.LanDocsConnector.Providers.WebApi
                         else
                             _credentialCache.Add(_httpClient.BaseAddress, authTypeName, new NetworkCredential(_options.LanDocsAuthentication.Login, _options.LanDocsAuthentication.Password, _options.LanDocsAuthentication.Domain));
                         
-                        response = await _httpClient.GetAsync(_relativeUrl + $"auth/ntlm");
+                        response = await _httpClient.GetAsync(_relativeUrl + "auth/ntlm");
                         break;
             
                     case WebApiAuthenticationType.Certificate:
